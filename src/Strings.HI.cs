@@ -143,7 +143,7 @@ namespace MultiClic
         // --- Dialogs ---
         public const string HelpTitle = "MultiClic का उपयोग कैसे करें";
         public const string AlreadyRunning = "MultiClic पहले से खुला है।\n\nइसे टास्कबार में देखें।";
-        public static readonly string NotASequence = "यह फ़ाइल MुltiClic का क्रम नहीं है।".Length > 0 ? "यह फ़ाइल MultiClic का क्रम नहीं है।" : "यह फ़ाइल MultiClic का क्रम नहीं है।";
+        public const string NotASequence = "यह फ़ाइल MultiClic का क्रम नहीं है।";
 
         // ---------------------------------------------------------------
         // Click count. Arguments: the count and the number already formatted
